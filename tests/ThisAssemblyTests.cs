@@ -1,0 +1,17 @@
+using System.Reflection;
+using Xunit;
+
+public class ThisAssemblyTests
+{
+    [Fact]
+    public void ValuesAreTrueOfTheBuiltAssembly()
+    {
+        var assembly = typeof(ThisAssembly).Assembly;
+        Assert.Equal(ThisAssembly.AssemblyName, assembly.GetName().Name);
+        Assert.Equal(ThisAssembly.AssemblyVersion, assembly.GetName().Version.ToString());
+        Assert.Equal(ThisAssembly.AssemblyFileVersion, assembly.GetCustomAttribute<AssemblyFileVersionAttribute>().Version);
+        Assert.Equal(ThisAssembly.AssemblyInformationalVersion, assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion);
+        Assert.Equal(ThisAssembly.AssemblyConfiguration, assembly.GetCustomAttribute<AssemblyConfigurationAttribute>().Configuration);
+        Assert.Equal(ThisAssembly.AssemblyTitle, assembly.GetCustomAttribute<AssemblyTitleAttribute>().Title);
+    }
+}
